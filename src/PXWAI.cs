@@ -1,0 +1,14 @@
+namespace ddNet.Logic.PXW.AI
+{
+    public interface IpxwAI
+    {
+    }
+
+    public class PXWEasyAI : IpxwAI
+    {
+    }
+
+    public class PXWHardAI : IpxwAI
+    {
+    }
+}
