@@ -5,11 +5,11 @@ public class PXWReplay : ReplayBase
 {
     public override void DeleteReplay()
     {
-        var signl = new RemoveReplayFromAccountSignal(zfMonoBehaviourSingleton<ddNetIdentityManager>._.GamePrefix, ReplayId);
+        var removeSignal = new RemoveReplayFromAccountSignal(zfMonoBehaviourSingleton<ddNetIdentityManager>._.GamePrefix, ReplayId);
 
         // Update the profile only in the server callback, so the local list changes after the
         // removal request completes.
-        Net.Net.Social.RemoveReplayFromAccount(signl).Done((signal) => {
+        Net.Net.Social.RemoveReplayFromAccount(removeSignal).Done((signal) => {
             // Update the list in our profile.
             zfMonoBehaviourSingleton<ProfileManagerBase>.Instance.RemoveReplay(ReplayId);
         });
